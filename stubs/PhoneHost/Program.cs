@@ -30,12 +30,15 @@ namespace PhoneHost
                         Button button = control as Button;
                         ApplicationBarMenuItem item = control as ApplicationBarMenuItem;
                         if (button != null && Equals(button.Content, text))
+                        {
                             button.Tap();
-                        else if (item != null && item.Text == text)
+                            break;
+                        }
+                        if (item != null && item.Text == text)
+                        {
                             item.Tap();
-                        else
-                            continue;
-                        break;
+                            break;
+                        }
                     }
                 }
                 else
