@@ -56,14 +56,14 @@ namespace ChineseEnglishDictionary
                     StringBuilder sb = new StringBuilder();
 
                     isoStorage.CreateDirectory("tempxml");
-                    StreamWriter strm = new StreamWriter(
-                        new IsolatedStorageFileStream("tempxml\\tempxml.xml", FileMode.Create, isoStorage));
-
-                    foreach (XNode n in e.Result.Nodes)
+                    using (StreamWriter strm = new StreamWriter(
+                        new IsolatedStorageFileStream("tempxml\\tempxml.xml", FileMode.Create, isoStorage)))
                     {
-                        strm.WriteLine(n);
+                        foreach (XNode n in e.Result.Nodes)
+                        {
+                            strm.WriteLine(n);
+                        }
                     }
-                    strm.Close();
 
                     #region 解析XML
                     using (IsolatedStorageFileStream reader = isoStorage.OpenFile("tempxml\\tempxml.xml", FileMode.Open))

@@ -63,6 +63,9 @@ namespace ChineseEnglishDictionary.Tests
         {
             const string error = "运行中出现错误,没有查到相应结果。请关闭重试。";
             Assert.Equal(error, Phone.LookUp("hello", error));
+            // 出错后临时文件已关闭，服务恢复后可再查询
+            using (new EnglishChineseService())
+                Assert.Equal("没有相应结果！", Phone.LookUp("nosuchword", "没有相应结果！"));
         }
     }
 }
