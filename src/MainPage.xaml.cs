@@ -33,8 +33,6 @@ namespace ChineseEnglishDictionary
 
 
                 txtb_result.Text = "正在查询,请稍等……";
-                string str = "";
-                str = txt_Input.Text;
 
                 //调用中译英服务
                 cn.com.webxml.fy.EnglishChineseSoapClient ESClient = new cn.com.webxml.fy.EnglishChineseSoapClient();
